@@ -60,6 +60,8 @@ namespace Telemetry_GUI
             this.btnQuit = new System.Windows.Forms.Button();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
             this.label1 = new System.Windows.Forms.Label();
+            this.btnSimulator = new System.Windows.Forms.Button();
+            this.btnBIT = new System.Windows.Forms.Button();
             this.gbVVA.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.trkAtten)).BeginInit();
             this.gbEnable.SuspendLayout();
@@ -386,11 +388,33 @@ namespace Telemetry_GUI
             this.label1.TabIndex = 24;
             this.label1.Text = "SW-PC-ZVA-CD Rev. A";
             // 
+            // btnSimulator
+            // 
+            this.btnSimulator.Location = new System.Drawing.Point(428, 333);
+            this.btnSimulator.Name = "btnSimulator";
+            this.btnSimulator.Size = new System.Drawing.Size(120, 23);
+            this.btnSimulator.TabIndex = 25;
+            this.btnSimulator.Text = "UUT Simulator";
+            this.btnSimulator.UseVisualStyleBackColor = true;
+            this.btnSimulator.Click += new System.EventHandler(this.btnSimulator_Click);
+            // 
+            // btnBIT
+            // 
+            this.btnBIT.Location = new System.Drawing.Point(428, 362);
+            this.btnBIT.Name = "btnBIT";
+            this.btnBIT.Size = new System.Drawing.Size(120, 23);
+            this.btnBIT.TabIndex = 26;
+            this.btnBIT.Text = "BIT Screen";
+            this.btnBIT.UseVisualStyleBackColor = true;
+            this.btnBIT.Click += new System.EventHandler(this.btnBIT_Click);
+            // 
             // Controls
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(560, 416);
+            this.Controls.Add(this.btnBIT);
+            this.Controls.Add(this.btnSimulator);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.pictureBox1);
             this.Controls.Add(this.btnQuit);
@@ -453,5 +477,7 @@ namespace Telemetry_GUI
         private System.Windows.Forms.Button btnPerm;
         private System.Windows.Forms.Label lblAnalog;
         private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Button btnSimulator;
+        private System.Windows.Forms.Button btnBIT;
     }
 }

@@ -672,5 +672,18 @@ namespace Telemetry_GUI
             btnPerm.Enabled = false;
             btnPerm.Visible = false;
         }
+
+        private void btnSimulator_Click(object sender, EventArgs e)
+        {
+            if (MySim.IsDisposed) { MySim = new Simulator(this); }
+            MySim.Show();
+        } // btnSimulator_Click
+
+        private void btnBIT_Click(object sender, EventArgs e)
+        {
+            // Closing the BIT screen disposes it, and a new one is made for the next opening.
+            if (MyBIT.IsDisposed) { MyBIT = new BIT_Screen(this); }
+            MyBIT.Show();
+        } // btnBIT_Click
     } // Controls
 } // Namespace

@@ -160,6 +160,7 @@ namespace Telemetry_GUI
             this.btnSendReply.TabIndex = 12;
             this.btnSendReply.Text = "Send";
             this.btnSendReply.UseVisualStyleBackColor = true;
+            this.btnSendReply.Click += new System.EventHandler(this.btnSendReply_Click);
             // 
             // lblCmdIn
             // 

@@ -37,6 +37,12 @@ namespace Telemetry_GUI
             this.Hide();
         }
 
+        private void btnSendReply_Click(object sender, EventArgs e)
+        {
+            // The typed reply reaches the main screen as a reply from the board would.
+            mainForm.service_incoming_message(ReplyOut);
+        }
+
         /// <summary>
         /// Each setter below stores the raw string and rewrites its label at once, so a setter must
         /// run on the UI thread. A null value shows as just the prefix, e.g. "VVA1 = ".
