@@ -218,11 +218,12 @@ namespace Telemetry_GUI
             {
                 int Vdet; int VdetSum = 0;
                 // After splitting, the text following '}' forms the last element, which the loop
-                // skips. Channel 5 receives the sum of all parsed channels.
+                // skips; a checksum character of ',' or '}' leaves an empty field, which is skipped
+                // too. Channel 5 receives the sum of all parsed channels.
                 string[] words = s.Split(',', '}');
                 for (int i = 1; i < words.Length - 1; i++)
                 {
-                    Vdet = int.Parse(words[i]);
+                    if (!int.TryParse(words[i], out Vdet)) { continue; }
                     report_Vdetect(i, Vdet);
                     VdetSum += Vdet;
                 }
@@ -449,14 +450,15 @@ namespace Telemetry_GUI
             if (system_time++ > 8640000) { system_time = 0; }
             // The serial thread only overwrites IncomingSerialMessage, and all parsing and UI
             // updates happen here on the UI thread. An empty string never counts as a new message.
-            // Clearing the field before copying it into prev means a repeat of the same line is
-            // still seen as new.
-            if (IncomingSerialMessage != prevIncomingSerialMessage)
+            // The field is cleared only if it still holds the line just serviced, so a line that
+            // arrives meanwhile, even a repeat of the same text, is serviced on the next tick.
+            string msg = IncomingSerialMessage;
+            if (msg != prevIncomingSerialMessage)
             {
-                service_incoming_message(IncomingSerialMessage);
-                IncomingSerialMessage = "";
+                service_incoming_message(msg);
+                System.Threading.Interlocked.CompareExchange(ref IncomingSerialMessage, "", msg);
             } // copy and service incoming messages
-            prevIncomingSerialMessage = IncomingSerialMessage;
+            prevIncomingSerialMessage = "";
 
             //.............................................. interact with firmware
             if (Acknowledged && !connected) { connect(); }

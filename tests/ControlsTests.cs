@@ -140,6 +140,8 @@ namespace Telemetry_GUI.Tests
                 Assert.Equal(25.34f, m.Find<indicators.Thermometer>("thermometer1").indValue, 3);
                 m.Reply("VDET,512}");
                 Assert.Equal(512, m.Find<indicators.VProgress>("vProgVdet1").indValue);
+                m.Reply("VDET,300},");                     // checksum character ','
+                Assert.Equal(300, m.Find<indicators.VProgress>("vProgVdet1").indValue);
                 m.Reply("POWER,500}");
                 Assert.Equal("Po = 500 mW", m.Find<Label>("lblPower_mW").Text);
                 Assert.Equal("(+27.0 dBm)", m.Find<Label>("lblPower_dBm").Text);
