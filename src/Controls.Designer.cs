@@ -142,7 +142,7 @@ namespace Telemetry_GUI
             this.trkAtten.Orientation = System.Windows.Forms.Orientation.Vertical;
             this.trkAtten.Size = new System.Drawing.Size(45, 204);
             this.trkAtten.TabIndex = 19;
-            this.trkAtten.Scroll += new System.EventHandler(this.tbGain_Scroll);
+            this.trkAtten.Scroll += new System.EventHandler(this.trkAtten_Scroll);
             // 
             // gbEnable
             // 

@@ -415,7 +415,7 @@ namespace Telemetry_GUI
             if (iVd == 1) { vProgVdet1.indValue = (int)(Vd + 0.5f); }
         }   // report_Vdetect
 
-        private void tbGain_Scroll(object sender, EventArgs e)
+        private void trkAtten_Scroll(object sender, EventArgs e)
         {
             // The slider range is 0..100 at 0.25 dB per step, so attenuation runs from 0 to 25 dB.
             // It is sent only when connected and in DIGITAL mode, and only then is Save offered.

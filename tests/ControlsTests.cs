@@ -167,17 +167,17 @@ namespace Telemetry_GUI.Tests
             {
                 TrackBar trkAtten = m.Find<TrackBar>("trkAtten");
                 trkAtten.Value = 10;
-                m.Call("tbGain_Scroll", trkAtten, EventArgs.Empty);
+                m.Call("trkAtten_Scroll", trkAtten, EventArgs.Empty);
                 Assert.Empty(m.GuiQ);                      // not connected
 
                 m.Reply("V,1.23}");
-                m.Call("tbGain_Scroll", trkAtten, EventArgs.Empty);
+                m.Call("trkAtten_Scroll", trkAtten, EventArgs.Empty);
                 Assert.Equal(new[] { "ATTEN,2.5" }, m.GuiQ);
                 Assert.True(m.Find<Button>("btnPerm").Visible);
 
                 m.Reply("ATTEN,ANALOG}");
                 Assert.True(m.Find<Label>("lblAnalog").Visible);
-                m.Call("tbGain_Scroll", trkAtten, EventArgs.Empty);
+                m.Call("trkAtten_Scroll", trkAtten, EventArgs.Empty);
                 Assert.Single(m.GuiQ);
 
                 m.Reply("ATTEN,12.5}");
