@@ -337,7 +337,7 @@ namespace Telemetry_GUI
 
             if (s.Contains("POWER")) // tentative
             {
-                int tmp = 0;
+                int milliwatts = 0;
                 double dBm, Watts;
                 dBm = -80.0;
                 string[] words = s.Split(',', '}');
@@ -346,15 +346,15 @@ namespace Telemetry_GUI
                     // Power arrives in milliwatts. Example: 500 mW is 0.5 W, and 30 +
                     // 10·log10(0.5) gives about 27.0 dBm. Any value below 1 is shown as -80 dBm,
                     // which avoids taking the log of zero.
-                    tmp = int.Parse(words[1]);
-                    if (tmp < 1) { dBm = -80.0; }
+                    milliwatts = int.Parse(words[1]);
+                    if (milliwatts < 1) { dBm = -80.0; }
                     else
                     {
-                        Watts = (double)(tmp) / 1000.0;
+                        Watts = (double)(milliwatts) / 1000.0;
                         dBm = 30.0 + 10.0 * Math.Log10((Watts));
                     }
-                    lblPower_mW.Text = (dBm < 0.0) ? ("Po < 1 mW") : ("Po = " + tmp.ToString("N0") + " mW");
-                    lblPower_dBm.Text = ((tmp > 0) ? ("(+") : ("(< ")) + dBm.ToString("00.0") + " dBm)";
+                    lblPower_mW.Text = (dBm < 0.0) ? ("Po < 1 mW") : ("Po = " + milliwatts.ToString("N0") + " mW");
+                    lblPower_dBm.Text = ((milliwatts > 0) ? ("(+") : ("(< ")) + dBm.ToString("00.0") + " dBm)";
                     lblPower_mW.Visible = lblPower_dBm.Visible = true;
                 }
             }
