@@ -350,7 +350,7 @@ namespace Telemetry_GUI
                     if (milliwatts < 1) { dBm = -80.0; }
                     else
                     {
-                        Watts = (double)(milliwatts) / 1000.0;
+                        Watts = milliwatts / 1000.0;
                         dBm = 30.0 + 10.0 * Math.Log10((Watts));
                     }
                     lblPower_mW.Text = (dBm < 0.0) ? ("Po < 1 mW") : ("Po = " + milliwatts.ToString("N0") + " mW");
@@ -419,7 +419,7 @@ namespace Telemetry_GUI
         {
             // The slider range is 0..100 at 0.25 dB per step, so attenuation runs from 0 to 25 dB.
             // It is sent only when connected and in DIGITAL mode, and only then is Save offered.
-            attenuation = (double)trkAtten.Value * 0.25;
+            attenuation = trkAtten.Value * 0.25;
             lblAtten.Text = (attenuation).ToString("N2");
             if (connected && atten_mode == atten_modes.DIGITAL) 
             {
@@ -554,10 +554,10 @@ namespace Telemetry_GUI
         {
             double x;
             int y;
-            x = ((double)stime_ticks * (double)timer1.Interval / 1000.0);
+            x = ((double)stime_ticks * timer1.Interval / 1000.0);
             y = (int)x;
             x = (y % 60) + x - y;
-            return String.Format("{0:00}:{1:00}:", (int)((y / 3600)), (y / 60) % 60) + (x).ToString("00.00");
+            return String.Format("{0:00}:{1:00}:", (y / 3600), (y / 60) % 60) + (x).ToString("00.00");
         } // stamp 
 
         private void rbMute_Click(object sender, EventArgs e)
