@@ -648,11 +648,9 @@ namespace Telemetry_GUI
         private void btnQuit_Click(object sender, EventArgs e)
         {
             DialogResult button_answer;
-            string msgbox_title = "Confirm Quit";
-            MessageBoxButtons button_okcancel = MessageBoxButtons.YesNo;
 
             button_answer = System.Windows.Forms.MessageBox.Show("Are You Sure You Want to Quit?",
-                msgbox_title, button_okcancel);
+                "Confirm Quit", MessageBoxButtons.YesNo);
             if (button_answer == DialogResult.Yes) { this.Close(); }
 
         }
